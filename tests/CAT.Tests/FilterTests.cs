@@ -5,9 +5,11 @@ namespace CAT.Tests;
 public class FilterTests
 {
     [Fact]
-    public async Task ChangingAFilterReloadsTheListsThatDependOnIt()
+    public async Task ChangingAFilterReloadsTheListsThatDependOnItAndHidesTheReport()
     {
-        var page = await Browser.Open();
+        var page = await ReportTests.Go(all: false);
+        await page.Change("ddlTest", "2");
+        Assert.False(page.Shows("FpEntry"));
         await page.Change("ddlDegree", "2");
         Assert.Equal(["Management"], page.Options("ddlBranch"));
         Assert.Equal(["1", "2", "3", "4"], page.Options("ddlSemYr"));
@@ -47,11 +49,12 @@ public class FilterTests
     [InlineData("txtFromDate", "2025-09-01", "From Date as d/MM/yyyy")]
     [InlineData("txtToDate", "31/13/2025", "To Date as d/MM/yyyy")]
     [InlineData("txtFromDate", "2/10/2025", "should not be greater")]
-    public async Task DatesAreChecked(string id, string value, string message)
+    public async Task DatesAreCheckedAndHideTheReport(string id, string value, string message)
     {
-        var page = await Browser.Open();
+        var page = await ReportTests.Go(all: false);
         page.Set("txtToDate", "1/10/2025");
         await page.Change(id, value);
+        Assert.False(page.Shows("FpEntry"));
         Assert.Contains(message, page.Text("lblerroe"));
 
         await page.Change("txtFromDate", "1/09/2025");
