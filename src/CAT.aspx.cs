@@ -248,9 +248,7 @@ public partial class CAT : System.Web.UI.Page
 
     protected void txtToDate_TextChanged(object sender, EventArgs e)
     {
-        DateTime from, to;
-        checkdates(out from, out to);
-        showreport(false);
+        txtFromDate_TextChanged(sender, e);
     }
 
     protected void btnGo_Click(object sender, EventArgs e)
@@ -287,11 +285,11 @@ public partial class CAT : System.Web.UI.Page
         Dictionary<string, DataRow> attendance = select("select roll_no, sum(present) as attended, count(*) as recorded from attendance where att_date between @p0 and @p1 group by roll_no", from, to).Tables[0]
             .Rows.Cast<DataRow>().ToDictionary(r => r["roll_no"].ToString());
 
-        List<string> extras = chklist.Items.Cast<ListItem>().Where(li => li.Selected && int.Parse(li.Value) < 3).Select(li => li.Text.Trim()).ToList();
+        List<ListItem> extras = chklist.Items.Cast<ListItem>().Where(li => li.Selected && int.Parse(li.Value) < 3).ToList();
         SheetView sheet = FpEntry.Sheets[0];
         sheet.RowCount = 0;
         sheet.ColumnCount = 4 + subjects.Rows.Count + extras.Count;
-        string[] heads = new[] { "S.No", "Roll No", "Reg No", "Student Name" }.Concat(subjects.Rows.Cast<DataRow>().Select(r => r["subject_code"] + " - " + r["subject_name"])).Concat(extras).ToArray();
+        string[] heads = new[] { "S.No", "Roll No", "Reg No", "Student Name" }.Concat(subjects.Rows.Cast<DataRow>().Select(r => r["subject_code"] + " - " + r["subject_name"])).Concat(extras.Select(li => li.Text.Trim())).ToArray();
         for (int c = 0; c < heads.Length; c++)
             sheet.ColumnHeader.Cells[0, c].Text = heads[c];
 
@@ -321,11 +319,11 @@ public partial class CAT : System.Web.UI.Page
             DataRow att;
             attendance.TryGetValue(students.Rows[i]["roll_no"].ToString(), out att);
             int col = 4 + subjects.Rows.Count;
-            foreach (string extra in extras)
+            foreach (ListItem extra in extras)
             {
-                if (extra == "Rank")
+                if (extra.Value == "0")
                     sheet.Cells[i, col].Text = total[i] == null ? "" : (1 + total.Count(t => t > total[i])).ToString();
-                else if (extra == "NoofHrAttended")
+                else if (extra.Value == "1")
                     sheet.Cells[i, col].Text = att == null ? "0" : Convert.ToInt32(att["attended"]).ToString();
                 else
                     sheet.Cells[i, col].Text = att == null ? "" : (Convert.ToDecimal(att["attended"]) * 100 / Convert.ToDecimal(att["recorded"])).ToString("0.00");
