@@ -110,8 +110,8 @@ public partial class CAT : System.Web.UI.Page
             bindsem();
             bindsec();
             bindtest();
-            txtFromDate.Text = DateTime.Today.ToString("d/MM/yyyy");
-            txtToDate.Text = DateTime.Today.ToString("d/MM/yyyy");
+            txtFromDate.Text = DateTime.Today.ToString("d/MM/yyyy", CultureInfo.InvariantCulture);
+            txtToDate.Text = DateTime.Today.ToString("d/MM/yyyy", CultureInfo.InvariantCulture);
             DropDownListpage.Items.AddRange(new[] { "10", "20", "50", "100", "Others" }.Select(s => new ListItem(s)).ToArray());
             showreport(false);
         }
@@ -376,7 +376,7 @@ public partial class CAT : System.Web.UI.Page
 
     static string date(object value)
     {
-        return value == DBNull.Value ? "" : Convert.ToDateTime(value).ToString("dd/MM/yyyy");
+        return value == DBNull.Value ? "" : Convert.ToDateTime(value).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
     }
 
     void printreport()
